@@ -15,7 +15,7 @@ public class TestAuthenticator : ClientAuthenticator
 
 	}   
 
-	public override void AttemptAuthentication(OBROFEN.Authentication.User user, bool silentAuthOnly, EventHandler<ClientAuthenticator.FinishedAuthenticationAttemptEventArgs> finishedAuthenticationAttemptCallback)
+	public override void AttemptAuthentication(User user, bool silentAuthOnly, EventHandler<ClientAuthenticator.FinishedAuthenticationAttemptEventArgs> finishedAuthenticationAttemptCallback)
 	{
 		// The base call runs before the null check, so a null user still reaches the base class
 		// before the exception is thrown.
